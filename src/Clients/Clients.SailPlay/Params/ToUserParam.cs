@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+using System.Text.Json.Serialization;
+
+namespace Clients.SailPlay.Params
+{
+    [System.Text.Json.Serialization.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+    public enum ToUserParam
+    {
+        [EnumMember(Value = "to_phone")] ToPhone,
+        [EnumMember(Value = "to_oid")] ToOid,
+    }
+}
