@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 
 namespace Clients.SailPlay.Params
 {
-    [System.Text.Json.Serialization.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+    [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
     public enum UpdateUserParam
     {
         [EnumMember(Value = "sex")] Sex, 
